@@ -87,6 +87,7 @@ namespace a_book
             this.tbxO17 = new System.Windows.Forms.TextBox();
             this.tbxO18 = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
+            this.btnMenu = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
             this.grBox1.SuspendLayout();
             this.groupBox3.SuspendLayout();
@@ -987,12 +988,26 @@ namespace a_book
             this.label3.TabIndex = 39;
             this.label3.Text = "※科目数を確定後 >>";
             // 
+            // btnMenu
+            // 
+            this.btnMenu.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnMenu.Location = new System.Drawing.Point(5, 11);
+            this.btnMenu.Margin = new System.Windows.Forms.Padding(2);
+            this.btnMenu.Name = "btnMenu";
+            this.btnMenu.Size = new System.Drawing.Size(109, 25);
+            this.btnMenu.TabIndex = 40;
+            this.btnMenu.TabStop = false;
+            this.btnMenu.Text = "メニューへ";
+            this.btnMenu.UseVisualStyleBackColor = true;
+            this.btnMenu.Click += new System.EventHandler(this.btnMenu_Click);
+            // 
             // frm10SetDlg
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(415, 247);
             this.ControlBox = false;
+            this.Controls.Add(this.btnMenu);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.textBox20);
             this.Controls.Add(this.groupBox4);
@@ -1098,5 +1113,6 @@ namespace a_book
         private System.Windows.Forms.TextBox tbxO17;
         private System.Windows.Forms.TextBox tbxO18;
         private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Button btnMenu;
     }
 }

@@ -292,11 +292,8 @@ namespace a_book
         {
             int retIndex = -1;
 
-            int innum = int.Parse(tbxInn.Text);
-
-            // Only rows up to the current count are searched; -1 is returned when sender is not
-            // among them.
-            for (int i = 1; i < innum + 1; i++)
+            // Every row is searched: the click that leaves tbxInn may hide the sender's row first.
+            for (int i = 1; i < tbxI.Length; i++)
             {
                 if (tbxI[i].Equals(sender))
                 {
@@ -312,9 +309,7 @@ namespace a_book
         {
             int retIndex = -1;
 
-            int outnum = int.Parse(tbxOut.Text);
-
-            for (int i = 1; i < outnum + 1; i++)
+            for (int i = 1; i < tbxO.Length; i++)
             {
                 if ( tbxO[i].Equals(sender) )
                 {

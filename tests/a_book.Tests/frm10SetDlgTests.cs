@@ -6,7 +6,7 @@ namespace a_book.Tests
 {
     public class frm10SetDlgTests
     {
-        const int WM_KEYUP = 0x101, WM_CHAR = 0x102;
+        const int WM_KEYUP = 0x101, WM_CHAR = 0x102, WM_LBUTTONDOWN = 0x201;
 
         static T Find<T>(Form form, string name) where T : Control
         {
@@ -112,6 +112,45 @@ namespace a_book.Tests
                 outBox.Focus();
                 Send(outBox, WM_KEYUP, (int)Keys.Return);
                 Assert.Same(Find<TextBox>(form, "tbxO1"), form.ActiveControl);
+            }
+        }
+
+        [Fact]
+        public void MenuButtonClosesWithoutConfirming()
+        {
+            using (frm10SetDlg form = Open())
+            {
+                Find<Button>(form, "btnMenu").PerformClick();
+
+                Assert.False(form.Visible);
+                Assert.False(form.codenew);
+            }
+        }
+
+        [Fact]
+        public void ClickOnARowThatLeavingTheCountHidesKeepsTheDialogWorking()
+        {
+            using (frm10SetDlg form = Open())
+            {
+                Enter(form, "tbxInn", "3", "tbxOut");
+                Enter(form, "tbxOut", "3", "tbxInn");
+
+                // Type 1 in each count box, then click straight on its third row's box.
+                foreach (string side in new[] { "Inn", "Out" })
+                {
+                    TextBox count = Find<TextBox>(form, "tbx" + side);
+                    TextBox third = Find<TextBox>(form, "tbx" + side[0] + "3");
+                    count.Focus();
+                    count.Text = "";
+                    Type(count, "1");
+                    Send(third, WM_LBUTTONDOWN, 1);
+                    Assert.False(third.Visible);
+                }
+
+                Find<Button>(form, "btnCode").PerformClick();
+                Assert.True(form.codenew);
+                Assert.Equal(1, form.iInn);
+                Assert.Equal(1, form.iOut);
             }
         }
     }
