@@ -21,7 +21,8 @@ namespace System.Data.OleDb
         internal readonly SqliteConnection Sqlite = new SqliteConnection();
         private string connectionString;
 
-        // The Data Source is the database file; the Provider key is dropped.
+        // The Data Source is the database file, which must exist; the Provider key is dropped.
+        // Mono.Data.Sqlite resolves |DataDirectory| as .NET does.
         public override string ConnectionString
         {
             get { return connectionString; }
