@@ -19,10 +19,10 @@ namespace a_book {
                 this.Columns.Add("kaihi", typeof(int));
                 this.Columns.Add("kikan", typeof(string));
                 this.Columns.Add("name", typeof(string));
-                // 月ごとの納入: 4月から3月まで
+                // 月ごとの納入: 4月から3月まで、新しい会員は未納
                 string[] months = { "m4", "m5", "m6", "m7", "m8", "m9", "m10", "m11", "m12", "m1", "m2", "m3" };
                 foreach (string month in months) {
-                    this.Columns.Add(month, typeof(bool));
+                    this.Columns.Add(month, typeof(bool)).DefaultValue = false;
                 }
             }
         }

@@ -12,6 +12,7 @@ namespace System.Data.OleDb
 {
     public enum OleDbType
     {
+        Integer = 3,
         Boolean = 11,
         WChar = 130
     }
@@ -115,7 +116,7 @@ namespace System.Data.OleDb
             string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value)
         {
             ParameterName = parameterName;
-            DbType = dbType == OleDbType.Boolean ? DbType.Boolean : DbType.String;
+            DbType = dbType == OleDbType.Boolean ? DbType.Boolean : dbType == OleDbType.Integer ? DbType.Int32 : DbType.String;
             Size = size;
             Direction = direction;
             Precision = precision;

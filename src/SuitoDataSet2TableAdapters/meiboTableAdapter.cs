@@ -142,8 +142,48 @@ namespace a_book.SuitoDataSet2TableAdapters {
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new OleDbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
-            this._adapter.DeleteCommand.CommandText = "DELETE FROM meibo";
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM meibo\r\n" +
+                "WHERE           ([group] = ?) AND ([No] = ?) AND (name = ?) AND (m4 = ?) AND (m5 = ?) \r\n" +
+                "                      AND (m6 = ?) AND (m7 = ?) AND (m8 = ?) AND (m9 = ?) AND (m10 = ?) \r\n" +
+                "                      AND (m11 = ?) AND (m12 = ?) AND (m1 = ?) AND (m2 = ?) AND (m3 = ?)";
             this._adapter.DeleteCommand.CommandType = System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_group", OleDbType.WChar, 50, System.Data.ParameterDirection.Input, 0, 0, "group", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_No", OleDbType.WChar, 50, System.Data.ParameterDirection.Input, 0, 0, "No", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_name", OleDbType.WChar, 50, System.Data.ParameterDirection.Input, 0, 0, "name", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m4", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m4", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m5", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m5", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m6", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m6", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m7", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m7", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m8", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m8", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m9", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m9", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m10", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m10", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m11", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m11", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m12", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m12", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m1", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m1", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m2", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m2", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_m3", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m3", System.Data.DataRowVersion.Original, false, null));
+            this._adapter.InsertCommand = new OleDbCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO meibo\r\n                      ([group], [No], kaihi, kikan, name, m4, m5, m6, m7, m8, m9, m10, m11, m12, m1, m2, m3)\r\n" +
+                "VALUES        (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            this._adapter.InsertCommand.CommandType = System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("group", OleDbType.WChar, 50, System.Data.ParameterDirection.Input, 0, 0, "group", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("No", OleDbType.WChar, 50, System.Data.ParameterDirection.Input, 0, 0, "No", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("kaihi", OleDbType.Integer, 0, System.Data.ParameterDirection.Input, 0, 0, "kaihi", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("kikan", OleDbType.WChar, 50, System.Data.ParameterDirection.Input, 0, 0, "kikan", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("name", OleDbType.WChar, 50, System.Data.ParameterDirection.Input, 0, 0, "name", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m4", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m4", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m5", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m5", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m6", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m6", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m7", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m7", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m8", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m8", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m9", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m9", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m10", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m10", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m11", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m11", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m12", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m12", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m1", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m1", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m2", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m2", System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new OleDbParameter("m3", OleDbType.Boolean, 2, System.Data.ParameterDirection.Input, 0, 0, "m3", System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand = new OleDbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
             this._adapter.UpdateCommand.CommandText = "UPDATE         meibo\r\nSET                [group] = ?, [No] = ?, name = ?, m4 = ?, m5 = ?, m6 = ?, m7 = ?, m8 = ?, \r\n" +

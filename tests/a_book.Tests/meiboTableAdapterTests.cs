@@ -61,6 +61,18 @@ namespace a_book.Tests
             adapter.Fill(reloaded);
             Assert.Equal(new object[] { "東", "1", 3000, "年", "山田太郎", true, true }, reloaded.Rows[0].ItemArray.Take(7));
             Assert.Equal(new object[] { "西", "2", 1000, "月", "佐藤", false, false }, reloaded.Rows[1].ItemArray.Take(7));
+
+            // One member leaves and a new one joins: only the one that left is deleted.
+            members.Rows[1].Delete();
+            DataRow tanaka = members.NewRow();
+            tanaka.ItemArray = new object[] { "南", "3", 2000, "年", "田中" };
+            members.Rows.Add(tanaka);
+            Assert.Equal(2, adapter.Update(members));
+
+            reloaded = adapter.GetData();
+            Assert.Equal(2, reloaded.Rows.Count);
+            Assert.Equal("山田太郎", reloaded.Rows[0]["name"]);
+            Assert.Equal(new object[] { "南", "3", 2000, "年", "田中", false, false }, reloaded.Rows[1].ItemArray.Take(7));
         }
 
         [Fact]
