@@ -116,18 +116,19 @@ namespace a_book
             iInn = int.Parse(tbxInn.Text);
             iOut = int.Parse(tbxOut.Text);
 
-            // Arrays are sized count + 1 so iNum[i] and oNum[i] match box i; slot 0 stays 0.
+            // Arrays are sized count + 1 so iNum[i] and oNum[i] match box i; slot 0 stays 0, and so
+            // does an empty box.
             iNum = new int[iInn + 1];
             oNum = new int[iOut + 1];
 
             for (int i = 1; i <= iInn; i++)
             {
-                iNum[i] = int.Parse(tbxI[i].Text);
+                int.TryParse(tbxI[i].Text, out iNum[i]);
             }
 
             for (int i = 1; i <= iOut; i++)
             {
-                oNum[i] = int.Parse(tbxO[i].Text);
+                int.TryParse(tbxO[i].Text, out oNum[i]);
             }
 
             Close();

@@ -58,19 +58,20 @@ namespace a_book.Tests
                 Assert.True(Find<TextBox>(form, "tbxO2").Visible);
                 Assert.False(Find<TextBox>(form, "tbxO3").Visible);
 
+                // An empty box counts as 0.
                 Find<TextBox>(form, "tbxI1").Text = "4";
                 Find<TextBox>(form, "tbxI2").Text = "5";
-                Find<TextBox>(form, "tbxI3").Text = "6";
+                Find<TextBox>(form, "tbxI3").Text = "";
                 Find<TextBox>(form, "tbxO1").Text = "7";
-                Find<TextBox>(form, "tbxO2").Text = "8";
+                Find<TextBox>(form, "tbxO2").Text = "";
                 Find<Button>(form, "btnCode").PerformClick();
 
                 Assert.True(form.codenew);
                 Assert.False(form.Visible);
                 Assert.Equal(3, form.iInn);
                 Assert.Equal(2, form.iOut);
-                Assert.Equal(new[] { 0, 4, 5, 6 }, form.iNum);
-                Assert.Equal(new[] { 0, 7, 8 }, form.oNum);
+                Assert.Equal(new[] { 0, 4, 5, 0 }, form.iNum);
+                Assert.Equal(new[] { 0, 7, 0 }, form.oNum);
             }
         }
 
