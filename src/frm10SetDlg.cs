@@ -67,7 +67,7 @@ namespace a_book
 
             KeyPreview = true;
             // KeyPreview lets the form see Enter before the focused text box does.
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(frm9SetDlg_KeyUp);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(frm10SetDlg_KeyUp);
 
             // 入力のみ許可するテキストボックスを設定
 
@@ -87,7 +87,7 @@ namespace a_book
             }
         }
 
-        private void frm9SetDlg_KeyUp(object sender, KeyEventArgs e)
+        private void frm10SetDlg_KeyUp(object sender, KeyEventArgs e)
         {
             // リターンキーをタブキーとする
 
