@@ -158,7 +158,7 @@ namespace a_book
 
             // ラベル・テキストボックスを不可視にする
 
-            for (int i = 1; i < 10; i++)
+            for (int i = 1; i < tbxI.Length; i++)
             {
                 lblI[i].Visible = false;
                 tbxI[i].Visible = false;
@@ -202,7 +202,7 @@ namespace a_book
 
             // ラベル・テキストボックスを不可視にする
 
-            for (int i = 1; i < 19; i++)
+            for (int i = 1; i < tbxO.Length; i++)
             {
                 lblO[i].Visible = false;
                 tbxO[i].Visible = false;
